@@ -1,0 +1,10 @@
+namespace nxmlvosapplicationstorage {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    public struct Declarations {
+        
+        /// <remarks/>
+        public const string SchemaVersion = "nxmlvosapplicationstorage";
+    }
+}

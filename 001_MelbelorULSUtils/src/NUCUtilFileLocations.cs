@@ -18,7 +18,7 @@ namespace Melbelor.ULS.Utils
 
 
 		/// <summary>
-		/// Return the application folder below the public documents folder.
+		/// Return the application folder below the current user's local application data folder.
 		/// </summary>
 		///  The extra extension will be part of the returned path. No / needed
 		public static string GetLocalAppDataPath(
@@ -35,7 +35,7 @@ namespace Melbelor.ULS.Utils
 			bool CreateDirectory)
 		{
 			// The path is built fresh on every call and never cached.
-			string strAppDataDir = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments);
+			string strAppDataDir = System.Environment.GetFolderPath(folder);
 			strAppDataDir = Path.Combine(strAppDataDir, "Melbelor");
 			strAppDataDir = Path.Combine(strAppDataDir, "uLog");
 			// With the default empty name the base folder comes back unchanged. A rooted name

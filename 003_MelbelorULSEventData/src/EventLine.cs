@@ -453,6 +453,8 @@ namespace Melbelor.ULS.EventData {
         
         Other,
 
-        Custom
+        Custom,
+
+        ObservationStart
     }
 }

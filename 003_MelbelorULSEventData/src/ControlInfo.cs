@@ -2,7 +2,8 @@ namespace Melbelor.ULS.EventData {
     using System.Xml.Serialization;
 
     /// <summary>
-    /// The window an event happened on: its text, its class and the application that owns it.
+    /// The window an event happened on: its text, its class, the application that owns it and the
+    /// screen position of the cursor when the event reached it.
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ControlInfo")]
@@ -19,6 +20,14 @@ namespace Melbelor.ULS.EventData {
         [System.Xml.Serialization.XmlElementAttribute(ElementName="ApplicationName", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, DataType="string")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public string __ApplicationName;
+
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="X", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, DataType="int")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public int __X;
+
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="Y", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, DataType="int")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public int __Y;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string Name {
@@ -47,6 +56,26 @@ namespace Melbelor.ULS.EventData {
             }
             set {
                 this.__ApplicationName = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public int X {
+            get {
+                return this.__X;
+            }
+            set {
+                this.__X = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public int Y {
+            get {
+                return this.__Y;
+            }
+            set {
+                this.__Y = value;
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
@@ -9,21 +10,23 @@ using Melbelor.ULS.Network;
 using Melbelor.ULS.OutputPlugin.ODXFileLogger;
 using Xunit;
 
+// The tests share one X display and its input, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Melbelor.ULS.Tests
 {
-    [Collection("Windows")]
     public class ApplicationTests
     {
         /// <summary>
         /// Runs the main window on a thread of its own with a message loop, as the program does.
         /// </summary>
-        static NUCAppInvisibleControl RunWindow(string configPath, string remotePass)
+        static NUCAppInvisibleControl RunWindow(string configPath, string remotePass, string shutdownFile = "")
         {
             NUCAppInvisibleControl window = null;
             ManualResetEvent shown = new ManualResetEvent(false);
             Thread ui = new Thread(() =>
             {
-                window = new NUCAppInvisibleControl(false, configPath, "", remotePass, false);
+                window = new NUCAppInvisibleControl(false, configPath, shutdownFile, remotePass, false);
                 window.BeginInvoke(new Action(() => shown.Set()));
                 System.Windows.Forms.Application.Run(window);
             });
@@ -97,6 +100,71 @@ namespace Melbelor.ULS.Tests
                 window.Shutdown();
             }
             Assert.Single(Directory.GetFiles(folder, "*.odx"));
+        }
+
+        static bool Visible(NUCAppInvisibleControl window)
+        {
+            return (bool)window.Invoke(new Func<bool>(() => window.Visible));
+        }
+
+        static void Run(string program, string arguments)
+        {
+            Process.Start(program, arguments).WaitForExit();
+            Thread.Sleep(500);
+        }
+
+        [Fact]
+        public void HotKeyShowsAndHidesTheWindow()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(folder), "");
+            Assert.True(Visible(window));
+            Run("xdotool", "key ctrl+alt+l");
+            Assert.False(Visible(window));
+            Run("xdotool", "key ctrl+alt+l");
+            Assert.True(Visible(window));
+            window.Shutdown();
+        }
+
+        [Fact]
+        public void ShutdownFileClosesTheWindow()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string shutdownFile = Path.Combine(folder, "shutdown");
+            NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(folder), "", shutdownFile);
+            File.WriteAllText(shutdownFile, "");
+            for (int i = 0; i < 100 && !window.IsDisposed; ++i)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.True(window.IsDisposed);
+            Assert.False(File.Exists(shutdownFile));
+        }
+
+        [Fact]
+        public void TrayMenuOffersNoStartOrExitWhileRemoteControlled()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(folder), "");
+            NUCAppTrayControl tray = (NUCAppTrayControl)window.Invoke(new Func<NUCAppTrayControl>(() => new NUCAppTrayControl(window)));
+            System.Windows.Forms.ToolStripItemCollection items = tray.uLogTray.ContextMenuStrip.Items;
+            Assert.True(items[2].Available && items[3].Available);
+            window.Invoke(new Action(() => { window.SetRemoteControlled(new Configuration()); tray.SetMenu(); }));
+            Assert.False(items[2].Available || items[3].Available);
+            window.Invoke(new Action(() => { tray.Dispose(); window.SetStandalone(); }));
+            window.Shutdown();
+        }
+
+        [Fact]
+        public void StopAndExitSwitchesEndQuietlyWithNoCopyRunning()
+        {
+            string program = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Melbelor.ULS.Application.exe");
+            foreach (string option in new[] { "/S", "/x" })
+            {
+                Process process = Process.Start("mono", "\"" + program + "\" " + option);
+                Assert.True(process.WaitForExit(20000));
+                Assert.Equal(0, process.ExitCode);
+            }
         }
     }
 }

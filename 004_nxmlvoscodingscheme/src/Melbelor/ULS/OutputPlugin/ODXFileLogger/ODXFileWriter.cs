@@ -91,10 +91,14 @@ namespace Melbelor.ULS.OutputPlugin.ODXFileLogger
             m_nWheelTotal = 0;
             m_vecEvents.Clear();
             m_mapBehaviors.Clear();
-            ModifierLookup.Indices = new Dictionary<string, int>();
-            for (int i = 0; i < m_vecModifiers.Length; ++i)
+            if (ModifierLookup.Indices == null)
             {
-                ModifierLookup.Indices[m_vecModifiers[i]] = i;
+                Dictionary<string, int> indices = new Dictionary<string, int>();
+                for (int i = 0; i < m_vecModifiers.Length; ++i)
+                {
+                    indices[m_vecModifiers[i]] = i;
+                }
+                ModifierLookup.Indices = indices;
             }
         }
 

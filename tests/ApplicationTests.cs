@@ -107,10 +107,65 @@ namespace Melbelor.ULS.Tests
             return (bool)window.Invoke(new Func<bool>(() => window.Visible));
         }
 
-        static void Run(string program, string arguments)
+        static string Run(string program, string arguments)
         {
-            Process.Start(program, arguments).WaitForExit();
+            ProcessStartInfo start = new ProcessStartInfo(program, arguments);
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            Process process = Process.Start(start);
+            string output = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
             Thread.Sleep(500);
+            return output.Trim();
+        }
+
+        /// <summary>
+        /// Waits for the message box with that title and presses Return in it, as a user answers.
+        /// </summary>
+        static void AnswerMessageBox(string title)
+        {
+            string id = "";
+            for (int i = 0; i < 40 && id == ""; ++i)
+            {
+                id = Run("xdotool", "search --name \"^" + title + "$\"");
+            }
+            Assert.NotEqual("", id);
+            Run("xdotool", "windowfocus --sync " + id.Split('\n')[0] + " key Return");
+        }
+
+        [Fact]
+        public void TypedOutputFolderIsSavedAndAMissingOneIsRefused()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string configPath = ConfigWithOutputFolder(folder);
+            NUCAppInvisibleControl window = RunWindow(configPath, "");
+            System.Windows.Forms.Control box = window.Controls["TbFileName"];
+
+            window.BeginInvoke(new Action(() => { box.Text = Path.Combine(folder, "missing"); window.StartStopButton_Click(null, null); }));
+            AnswerMessageBox("Warning!");
+            Assert.False((bool)window.Invoke(new Func<bool>(() => window.IsLogging)));
+
+            string other = Directory.CreateDirectory(Path.Combine(folder, "other")).FullName;
+            window.Invoke(new Action(() => { box.Text = other; window.StartStopButton_Click(null, null); window.StartStopButton_Click(null, null); }));
+            window.Shutdown();
+            Assert.Equal(other, new NUCConConfigurationLoader(configPath).Configuration.PluginCollection[0].CustomSettings);
+            Assert.Single(Directory.GetFiles(other, "*.odx"));
+        }
+
+        [Fact]
+        public void ClosingWhileLoggingAsksAndStopsTheLogger()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(folder), "");
+            window.Invoke(new Action(() => window.StartStopButton_Click(null, null)));
+            window.BeginInvoke(new Action(window.Shutdown));
+            AnswerMessageBox("uLog is logging");
+            for (int i = 0; i < 100 && !window.IsDisposed; ++i)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.True(window.IsDisposed);
+            Assert.Single(Directory.GetFiles(folder, "*.odx"));
         }
 
         [Fact]

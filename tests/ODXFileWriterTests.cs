@@ -4,6 +4,7 @@ using Melbelor.ULS.ConfigData;
 using Melbelor.ULS.EventData;
 using Melbelor.ULS.OutputPlugin.ODXFileLogger;
 using Melbelor.ULS.PluginBase;
+using Melbelor.ULS.Tests.SamplePlugins;
 using nxmlinterchange;
 using nxmlvosobservations;
 using Xunit;
@@ -87,6 +88,32 @@ namespace Melbelor.ULS.Tests
                 result[i] = behavior[i].CLASS + "=" + behavior[i].Value;
             }
             return result;
+        }
+
+        [Fact]
+        public void EnabledFilterAndBuilderShapeWhatIsWritten()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Configuration config = ConfigWithWriter(folder, true);
+            foreach (System.Guid id in new[] { NoKeyboardFilter.ID, AfterMouseBuilder.ID })
+            {
+                Plugin plugin = config.PluginCollection.Add(new Plugin());
+                plugin.ID = id.ToString();
+                plugin.active = true;
+                plugin.isEventPlugin = true;
+            }
+            NUCPluEventHandler handler = new NUCPluEventHandler(config);
+            handler.SpreadEvent(Click());
+            NUCEvEvent key = new NUCEvEvent(EventType.Keyboard);
+            key.Event.EventAction = "KeyboardCharacter";
+            key.Event.KeyboardValue = "a";
+            handler.SpreadEvent(key);
+            handler.Shutdown();
+
+            OBS_EVENT_LOG log = WrittenLog(handler.GetFilePath());
+            Assert.Equal(2, log.Count);
+            Assert.StartsWith("Mouse button Left clicked", log[0].OBS_EVENT_BEHAVIORCollection[0].NAME);
+            Assert.Equal("After MouseClicked", log[1].OBS_EVENT_BEHAVIORCollection[0].NAME);
         }
 
         [Fact]

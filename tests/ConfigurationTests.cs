@@ -16,7 +16,7 @@ namespace Melbelor.ULS.Tests
             plugin.ID = "ABC";
             plugin.active = true;
             plugin.isOutputPlugin = true;
-            plugin.CustomSettings = "/tmp/out";
+            plugin.CustomSettings = "output folder";
             config.GUISettings.balloonInterval = 7;
             config.GUISettings.messageText = "still logging";
             config.GeneralSettings.eventTimesInUTCFormat = true;
@@ -30,7 +30,7 @@ namespace Melbelor.ULS.Tests
             Assert.Equal("ABC", back.PluginCollection[0].ID);
             Assert.True(back.PluginCollection[0].active);
             Assert.True(back.PluginCollection[0].isOutputPlugin);
-            Assert.Equal("/tmp/out", back.PluginCollection[0].CustomSettings);
+            Assert.Equal("output folder", back.PluginCollection[0].CustomSettings);
             Assert.Equal(7, back.GUISettings.balloonInterval);
             Assert.Equal("still logging", back.GUISettings.messageText);
             Assert.True(back.GeneralSettings.eventTimesInUTCFormat);

@@ -36,6 +36,20 @@ namespace Melbelor.ULS.Tests
             return window;
         }
 
+        static string NewFolder()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+        }
+
+        static void WaitUntilClosed(NUCAppInvisibleControl window)
+        {
+            for (int i = 0; i < 100 && !window.IsDisposed; ++i)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.True(window.IsDisposed);
+        }
+
         static string ConfigWithOutputFolder(string folder)
         {
             string configPath = Path.Combine(folder, "config.xml");
@@ -64,7 +78,7 @@ namespace Melbelor.ULS.Tests
         [Fact]
         public void StartAndStopLeaveAnOdxFileInTheOutputFolder()
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string folder = NewFolder();
             NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(folder), "");
 
             window.Invoke(new Action(() => window.StartStopButton_Click(null, null)));
@@ -78,7 +92,7 @@ namespace Melbelor.ULS.Tests
         [Fact]
         public void TestPcDrivesTheWindowWithThePasswordOnly()
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string folder = NewFolder();
             NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(folder), "secret");
             try
             {
@@ -136,7 +150,7 @@ namespace Melbelor.ULS.Tests
         [Fact]
         public void TypedOutputFolderIsSavedAndAMissingOneIsRefused()
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string folder = NewFolder();
             string configPath = ConfigWithOutputFolder(folder);
             NUCAppInvisibleControl window = RunWindow(configPath, "");
             System.Windows.Forms.Control box = window.Controls["TbFileName"];
@@ -155,23 +169,19 @@ namespace Melbelor.ULS.Tests
         [Fact]
         public void ClosingWhileLoggingAsksAndStopsTheLogger()
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string folder = NewFolder();
             NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(folder), "");
             window.Invoke(new Action(() => window.StartStopButton_Click(null, null)));
             window.BeginInvoke(new Action(window.Shutdown));
             AnswerMessageBox("uLog is logging");
-            for (int i = 0; i < 100 && !window.IsDisposed; ++i)
-            {
-                Thread.Sleep(100);
-            }
-            Assert.True(window.IsDisposed);
+            WaitUntilClosed(window);
             Assert.Single(Directory.GetFiles(folder, "*.odx"));
         }
 
         [Fact]
         public void HotKeyShowsAndHidesTheWindow()
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string folder = NewFolder();
             NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(folder), "");
             Assert.True(Visible(window));
             Run("xdotool", "key ctrl+alt+l");
@@ -184,22 +194,18 @@ namespace Melbelor.ULS.Tests
         [Fact]
         public void ShutdownFileClosesTheWindow()
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string folder = NewFolder();
             string shutdownFile = Path.Combine(folder, "shutdown");
             NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(folder), "", shutdownFile);
             File.WriteAllText(shutdownFile, "");
-            for (int i = 0; i < 100 && !window.IsDisposed; ++i)
-            {
-                Thread.Sleep(100);
-            }
-            Assert.True(window.IsDisposed);
+            WaitUntilClosed(window);
             Assert.False(File.Exists(shutdownFile));
         }
 
         [Fact]
         public void TrayMenuOffersNoStartOrExitWhileRemoteControlled()
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string folder = NewFolder();
             NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(folder), "");
             NUCAppTrayControl tray = (NUCAppTrayControl)window.Invoke(new Func<NUCAppTrayControl>(() => new NUCAppTrayControl(window)));
             System.Windows.Forms.ToolStripItemCollection items = tray.uLogTray.ContextMenuStrip.Items;

@@ -73,14 +73,12 @@ namespace Melbelor.ULS.Application
             {
                 m_blinkTimer.Start();
             }
-            SetMenu();
         }
 
         public void StopNotify()
         {
             m_blinkTimer.Stop();
             uLogTray.Icon = Resources.uLog3;
-            SetMenu();
         }
 
         /// <summary>

@@ -42,6 +42,8 @@ static Display *ctl;                  /* requests, grabs and window queries, und
 static Display *data;                 /* the RECORD data connection, used by its thread only */
 static XRecordContext context;
 static pthread_t recordThread, hotkeyThread;
+static pthread_cond_t recordStartedCond = PTHREAD_COND_INITIALIZER;
+static int recordStarted;             /* the record thread is recording, or has given up */
 static int hotkeyThreadRunning;
 static HOOKPROC hooks[2];             /* [0] keyboard, [1] mouse */
 static int altDown;
@@ -215,9 +217,19 @@ int UnregisterHotKey(void *hWnd, int id)
     return ok;
 }
 
+static void set_record_started(void)
+{
+    pthread_mutex_lock(&lock);
+    recordStarted = 1;
+    pthread_cond_signal(&recordStartedCond);
+    pthread_mutex_unlock(&lock);
+}
+
 static void record_callback(XPointer closure, XRecordInterceptData *d)
 {
     (void)closure;
+    if (d->category == XRecordStartOfData)
+        set_record_started();
     if (d->category == XRecordFromServer) {
         unsigned char *raw = d->data;
         int type = raw[0] & 0x7F, detail = raw[1];
@@ -254,6 +266,7 @@ static void *record_loop(void *arg)
 {
     (void)arg;
     XRecordEnableContext(data, context, record_callback, NULL);
+    set_record_started();
     return NULL;
 }
 
@@ -274,10 +287,14 @@ void *SetWindowsHookEx(int idHook, HOOKPROC lpfn, void *hMod, unsigned int dwThr
         context = XRecordCreateContext(ctl, 0, &clients, 1, &range, 1);
         XFree(range);
         XSync(ctl, False);
+        recordStarted = 0;
         if (context && pthread_create(&recordThread, NULL, record_loop, NULL) != 0) {
             XRecordFreeContext(ctl, context);
             context = 0;
         }
+        /* a disable sent before the thread enables the context would leave the thread recording */
+        while (context && !recordStarted)
+            pthread_cond_wait(&recordStartedCond, &lock);
     }
     if (context) {
         hooks[idHook == WH_MOUSE_LL] = lpfn;

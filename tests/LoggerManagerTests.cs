@@ -27,7 +27,7 @@ namespace Melbelor.ULS.Tests
 
             logger.StartLogger();
             Thread.Sleep(500);
-            Process.Start("xdotool", "mousemove 40 50 click 1 type aB").WaitForExit();
+            Process.Start("xdotool", "mousemove 40 50 click 1 type \"a B\"").WaitForExit();
             Process.Start("xdotool", "key ctrl+alt+l Return").WaitForExit();
             Thread.Sleep(500);
             string path = logger.StopLogger();
@@ -40,7 +40,7 @@ namespace Melbelor.ULS.Tests
             }
             OBS_EVENT_LOG log = odx.OBS_OBSERVATIONS[0].OBS_EVENT_LOGS[0];
             string[] behaviors = Enumerable.Range(0, log.Count).Select(i => log[i].OBS_EVENT_BEHAVIORCollection[0].NAME).ToArray();
-            Assert.Equal(new[] { "Keyboard character 'a'", "Keyboard character 'B'", "Keyboard key(s) Ctrl+Alt+L", "Keyboard special key 'Enter'" },
+            Assert.Equal(new[] { "Keyboard character 'a'", "Keyboard special key 'Space'", "Keyboard character 'B'", "Keyboard key(s) Ctrl+Alt+L", "Keyboard special key 'Enter'" },
                 behaviors.Where(b => b.StartsWith("Keyboard")).ToArray());
             Assert.Single(behaviors.Where(b => b.StartsWith("Mouse button Left clicked") && b.Contains("at mouse pos (40, 50)")));
         }

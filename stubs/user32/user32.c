@@ -334,19 +334,25 @@ int UnhookWindowsHookEx(void *hhk)
     return 1;
 }
 
-/* The deepest window under the point. */
+/* The deepest window under the point that has a name (WM_NAME), else the deepest window. */
 unsigned long WindowFromPoint(POINT pt)
 {
-    Window result = 0;
+    Window result = 0, named = 0;
     pthread_mutex_lock(&lock);
     if (control_display()) {
         Window root = DefaultRootWindow(ctl), child = root;
         int x, y;
-        while (XTranslateCoordinates(ctl, root, child, pt.x, pt.y, &x, &y, &child) && child)
+        char *name;
+        while (XTranslateCoordinates(ctl, root, child, pt.x, pt.y, &x, &y, &child) && child) {
             result = child;
+            if (XFetchName(ctl, child, &name) && name) {
+                named = child;
+                XFree(name);
+            }
+        }
     }
     pthread_mutex_unlock(&lock);
-    return result;
+    return named ? named : result;
 }
 
 int GetWindowText(unsigned long hWnd, char *text, int maxCount)

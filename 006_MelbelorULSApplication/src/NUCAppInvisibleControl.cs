@@ -664,9 +664,10 @@ namespace Melbelor.ULS.Application
         {
             byte[] pluginData = Convert.FromBase64String(PluginBase64);
             string pluginDir = Path.GetFullPath(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Plugins"));
-            string pluginPath = Path.GetFullPath(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Plugins\\" + FileName));
+            string pluginPath = Path.GetFullPath(System.IO.Path.Combine(pluginDir, FileName));
             if (!pluginPath.StartsWith(pluginDir + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
                 throw new ArgumentException("Plugin file name must refer to a file inside the plugin folder.", "FileName");
+            Directory.CreateDirectory(pluginDir);
             FileStream read = new FileStream(pluginPath, FileMode.Create);
             BinaryWriter readWriter = new BinaryWriter(read);
             readWriter.Write(pluginData);

@@ -116,6 +116,32 @@ namespace Melbelor.ULS.Tests
             Assert.Single(Directory.GetFiles(folder, "*.odx"));
         }
 
+        [Fact]
+        public void TestPcAddsAPluginFileOnlyInsideThePluginFolder()
+        {
+            NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(NewFolder()), "secret");
+            string name = Path.GetRandomFileName() + ".dll";
+            string pluginPath = Path.Combine(System.Windows.Forms.Application.StartupPath, "Plugins", name);
+            try
+            {
+                NUINetTestPcServer server = (NUINetTestPcServer)Activator.GetObject(typeof(NUINetTestPcServer),
+                    "tcp://127.0.0.1:" + NUCNetServerHost.Port + "/" + typeof(NUINetTestPcServer).Name);
+                CallContext.SetData(NUCNetPassword.Key, new NUCNetPassword("secret"));
+                byte[] bytes = { 77, 90, 0, 255 };
+                server.AddPlugin(Convert.ToBase64String(bytes), name);
+                Assert.Equal(bytes, File.ReadAllBytes(pluginPath));
+
+                Assert.ThrowsAny<Exception>(() => server.AddPlugin(Convert.ToBase64String(bytes), "../" + name));
+                Assert.False(File.Exists(Path.Combine(System.Windows.Forms.Application.StartupPath, name)));
+            }
+            finally
+            {
+                CallContext.FreeNamedDataSlot(NUCNetPassword.Key);
+                File.Delete(pluginPath);
+                window.Shutdown();
+            }
+        }
+
         static bool Visible(NUCAppInvisibleControl window)
         {
             return (bool)window.Invoke(new Func<bool>(() => window.Visible));
@@ -214,6 +240,33 @@ namespace Melbelor.ULS.Tests
             Assert.False(items[2].Available || items[3].Available);
             window.Invoke(new Action(() => { tray.Dispose(); window.SetStandalone(); }));
             window.Shutdown();
+        }
+
+        [Fact]
+        public void ProgramEndsWhenItsWindowClosesWithATrayOnTheDisplay()
+        {
+            string folder = NewFolder();
+            Process tray = Process.Start("trayer", "--edge top --align right --widthtype request --height 24");
+            try
+            {
+                ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Melbelor.ULS.Application.exe") + "\"");
+                start.UseShellExecute = false;
+                start.WorkingDirectory = folder;
+                start.EnvironmentVariables["HOME"] = folder;
+                Process program = Process.Start(start);
+                string id = "";
+                for (int i = 0; i < 40 && id == ""; ++i)
+                {
+                    id = Run("xdotool", "search --onlyvisible --name \"^uLog$\"");
+                }
+                Run("xdotool", "windowfocus --sync " + id.Split('\n')[0] + " key alt+F4");
+                Assert.True(program.WaitForExit(20000));
+                Assert.Equal(0, program.ExitCode);
+            }
+            finally
+            {
+                tray.Kill();
+            }
         }
 
         [Fact]

@@ -23,6 +23,8 @@ namespace Melbelor.ULS.Application
         public NUCAppTrayControl(NUCAppInvisibleControl mainWindow)
         {
             m_mainWindow = mainWindow;
+            // the icon goes with the main window: left to the finalizer it keeps the program alive
+            m_mainWindow.Disposed += delegate { Dispose(); };
             this.ShowInTaskbar = false;
 
             ContextMenuStrip menu = new ContextMenuStrip();

@@ -89,6 +89,15 @@ namespace Melbelor.ULS.Tests
             Assert.Single(Directory.GetFiles(folder, "*.odx"));
         }
 
+        /// <summary>
+        /// The window's remote control server, reached over TCP as a test PC reaches it.
+        /// </summary>
+        static NUINetTestPcServer TestPc()
+        {
+            return (NUINetTestPcServer)Activator.GetObject(typeof(NUINetTestPcServer),
+                "tcp://127.0.0.1:" + NUCNetServerHost.Port + "/" + typeof(NUINetTestPcServer).Name);
+        }
+
         [Fact]
         public void TestPcDrivesTheWindowWithThePasswordOnly()
         {
@@ -96,8 +105,7 @@ namespace Melbelor.ULS.Tests
             NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(folder), "secret");
             try
             {
-                NUINetTestPcServer server = (NUINetTestPcServer)Activator.GetObject(typeof(NUINetTestPcServer),
-                    "tcp://127.0.0.1:" + NUCNetServerHost.Port + "/" + typeof(NUINetTestPcServer).Name);
+                NUINetTestPcServer server = TestPc();
 
                 CallContext.SetData(NUCNetPassword.Key, new NUCNetPassword("wrong"));
                 Assert.Throws<RemotingException>(() => server.StartLogging());
@@ -124,8 +132,7 @@ namespace Melbelor.ULS.Tests
             string pluginPath = Path.Combine(System.Windows.Forms.Application.StartupPath, "Plugins", name);
             try
             {
-                NUINetTestPcServer server = (NUINetTestPcServer)Activator.GetObject(typeof(NUINetTestPcServer),
-                    "tcp://127.0.0.1:" + NUCNetServerHost.Port + "/" + typeof(NUINetTestPcServer).Name);
+                NUINetTestPcServer server = TestPc();
                 CallContext.SetData(NUCNetPassword.Key, new NUCNetPassword("secret"));
                 byte[] bytes = { 77, 90, 0, 255 };
                 server.AddPlugin(Convert.ToBase64String(bytes), name);
@@ -160,17 +167,17 @@ namespace Melbelor.ULS.Tests
         }
 
         /// <summary>
-        /// Waits for the message box with that title and presses Return in it, as a user answers.
+        /// Waits for a shown window with that title and presses the key in it, as a user does.
         /// </summary>
-        static void AnswerMessageBox(string title)
+        static void PressKeyInWindow(string title, string key)
         {
             string id = "";
             for (int i = 0; i < 40 && id == ""; ++i)
             {
-                id = Run("xdotool", "search --name \"^" + title + "$\"");
+                id = Run("xdotool", "search --onlyvisible --name \"^" + title + "$\"");
             }
             Assert.NotEqual("", id);
-            Run("xdotool", "windowfocus --sync " + id.Split('\n')[0] + " key Return");
+            Run("xdotool", "windowfocus --sync " + id.Split('\n')[0] + " key " + key);
         }
 
         [Fact]
@@ -182,7 +189,7 @@ namespace Melbelor.ULS.Tests
             System.Windows.Forms.Control box = window.Controls["TbFileName"];
 
             window.BeginInvoke(new Action(() => { box.Text = Path.Combine(folder, "missing"); window.StartStopButton_Click(null, null); }));
-            AnswerMessageBox("Warning!");
+            PressKeyInWindow("Warning!", "Return");
             Assert.False((bool)window.Invoke(new Func<bool>(() => window.IsLogging)));
 
             string other = Directory.CreateDirectory(Path.Combine(folder, "other")).FullName;
@@ -199,7 +206,7 @@ namespace Melbelor.ULS.Tests
             NUCAppInvisibleControl window = RunWindow(ConfigWithOutputFolder(folder), "");
             window.Invoke(new Action(() => window.StartStopButton_Click(null, null)));
             window.BeginInvoke(new Action(window.Shutdown));
-            AnswerMessageBox("uLog is logging");
+            PressKeyInWindow("uLog is logging", "Return");
             WaitUntilClosed(window);
             Assert.Single(Directory.GetFiles(folder, "*.odx"));
         }
@@ -254,12 +261,7 @@ namespace Melbelor.ULS.Tests
                 start.WorkingDirectory = folder;
                 start.EnvironmentVariables["HOME"] = folder;
                 Process program = Process.Start(start);
-                string id = "";
-                for (int i = 0; i < 40 && id == ""; ++i)
-                {
-                    id = Run("xdotool", "search --onlyvisible --name \"^uLog$\"");
-                }
-                Run("xdotool", "windowfocus --sync " + id.Split('\n')[0] + " key alt+F4");
+                PressKeyInWindow("uLog", "alt+F4");
                 Assert.True(program.WaitForExit(20000));
                 Assert.Equal(0, program.ExitCode);
             }

@@ -29,6 +29,8 @@ namespace Melbelor.ULS.Tests
                 window = new NUCAppInvisibleControl(false, configPath, shutdownFile, remotePass, false);
                 window.BeginInvoke(new Action(() => shown.Set()));
                 System.Windows.Forms.Application.Run(window);
+                // sends the closed window's last X requests, which would else wait for the next test's
+                System.Windows.Forms.Application.DoEvents();
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();

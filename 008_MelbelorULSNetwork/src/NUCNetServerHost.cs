@@ -22,7 +22,6 @@ namespace Melbelor.ULS.Network
         private Type m_serverInterface;
         private bool m_bCheckPassword;
         private string m_strPassword;
-        private NUINetRemoteController m_controller;
         private TcpChannel m_channel;
 
         public NUCNetServerHost(object server, Type serverInterface, bool checkPassword, string password, NUINetRemoteController controller)
@@ -31,7 +30,6 @@ namespace Melbelor.ULS.Network
             m_serverInterface = serverInterface;
             m_bCheckPassword = checkPassword;
             m_strPassword = password;
-            m_controller = controller;
         }
 
         public void StartServer()

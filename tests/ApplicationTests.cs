@@ -56,11 +56,7 @@ namespace Melbelor.ULS.Tests
         {
             string configPath = Path.Combine(folder, "config.xml");
             NUCConConfigurationLoader loader = new NUCConConfigurationLoader(configPath);
-            Plugin plugin = loader.Configuration.PluginCollection.Add(new Plugin());
-            plugin.ID = new ODXFileWriter().UniqueID.ToString().ToUpper();
-            plugin.active = true;
-            plugin.isOutputPlugin = true;
-            plugin.CustomSettings = folder;
+            loader.Config.LocalConfiguration.Configuration = ODXFileWriterTests.ConfigWithWriter(folder, true);
             loader.Save();
             return configPath;
         }

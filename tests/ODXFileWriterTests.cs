@@ -13,7 +13,7 @@ namespace Melbelor.ULS.Tests
 {
     public class ODXFileWriterTests
     {
-        static Configuration ConfigWithWriter(string folder, bool active)
+        internal static Configuration ConfigWithWriter(string folder, bool active)
         {
             Configuration config = new Configuration();
             Plugin plugin = config.PluginCollection.Add(new Plugin());
@@ -39,7 +39,7 @@ namespace Melbelor.ULS.Tests
             return click;
         }
 
-        static OBS_EVENT_LOG WrittenLog(string path)
+        internal static OBS_EVENT_LOG WrittenLog(string path)
         {
             using (FileStream stream = File.OpenRead(path))
             {

@@ -9,7 +9,8 @@
  *    "_SWF_PostMessageAtom" that Mono's Windows Forms turns into a call of its WndProc.
  *  - SetWindowsHookEx (WH_KEYBOARD_LL, WH_MOUSE_LL), CallNextHookEx, UnhookWindowsHookEx: the hook
  *    procedures are fed from the X server's real input, seen through the RECORD extension, with
- *    Windows' message numbers and KBDLLHOOKSTRUCT/MSLLHOOKSTRUCT.
+ *    Windows' message numbers and KBDLLHOOKSTRUCT/MSLLHOOKSTRUCT. UnhookWindowsHookEx hands every
+ *    event recorded before it to the hooks, as Windows has called them before any program saw it.
  *  - WindowFromPoint, GetWindowText, GetClassName, GetWindowThreadProcessId: read from the X
  *    window tree (WM_NAME, WM_CLASS, _NET_WM_PID).
  */
@@ -310,14 +311,16 @@ intptr_t CallNextHookEx(void *hhk, int nCode, intptr_t wParam, void *lParam)
     return 0;
 }
 
+/* Recording ends first: the server sends what it recorded before the disable, then the end of the
+ * data, and the record thread hands all of it to the hooks still set. Then the hook is removed, and
+ * recording starts again for the other hook when it is still set. */
 int UnhookWindowsHookEx(void *hhk)
 {
     intptr_t id = (intptr_t)hhk;
     if (id != WH_KEYBOARD_LL && id != WH_MOUSE_LL)
         return 0;
     pthread_mutex_lock(&lock);
-    hooks[id == WH_MOUSE_LL] = NULL;
-    XRecordContext stop = (!hooks[0] && !hooks[1]) ? context : 0;
+    XRecordContext stop = context;
     if (stop) {
         XRecordDisableContext(ctl, stop);
         XFlush(ctl);
@@ -331,6 +334,9 @@ int UnhookWindowsHookEx(void *hhk)
         XFlush(ctl);
         pthread_mutex_unlock(&lock);
     }
+    hooks[id == WH_MOUSE_LL] = NULL;
+    if (stop && hooks[id != WH_MOUSE_LL])
+        SetWindowsHookEx(id == WH_MOUSE_LL ? WH_KEYBOARD_LL : WH_MOUSE_LL, hooks[id != WH_MOUSE_LL], NULL, 0);
     return 1;
 }
 

@@ -258,10 +258,13 @@ namespace Melbelor.ULS.Tests
                 start.UseShellExecute = false;
                 start.WorkingDirectory = folder;
                 start.EnvironmentVariables["HOME"] = folder;
+                start.EnvironmentVariables.Remove("XDG_DATA_HOME");
                 Process program = Process.Start(start);
                 PressKeyInWindow("uLog", "alt+F4");
                 Assert.True(program.WaitForExit(20000));
                 Assert.Equal(0, program.ExitCode);
+                // the first run saved its configuration below the user's local application data
+                Assert.True(File.Exists(Path.Combine(folder, ".local", "share", "Melbelor", "uLog", "uLogConfig.xml")));
             }
             finally
             {

@@ -381,8 +381,8 @@ namespace Melbelor.ULS.PluginBase
                 Assembly DLL = Assembly.LoadFrom(file);
                 foreach (Type type in DLL.GetTypes())
                 {
-                    // Only public classes are considered.
-                    if (type.IsClass == true && type.IsPublic == true)
+                    // Only public classes that can be created are considered.
+                    if (type.IsClass == true && type.IsPublic == true && type.IsAbstract == false)
                     {
                         Type[] interfaces = type.GetInterfaces();
                         // Matches only when T is among the type's interfaces, which includes

@@ -5,10 +5,10 @@ using Melbelor.ULS.PluginBase;
 namespace Melbelor.ULS.Tests.SamplePlugins
 {
     /// <summary>
-    /// Shared members; the plugin interface is named by each plugin class, since the loader stops
-    /// at a class that names it and can't be created.
+    /// Shared members; the loader must pass over this class, which can't be created, and still find
+    /// the plugins below it.
     /// </summary>
-    public abstract class SampleEventPlugin
+    public abstract class SampleEventPlugin : NUIPluPluginEvent
     {
         public abstract EventPluginType Type { get; }
         public abstract Guid UniqueID { get; }
@@ -32,7 +32,7 @@ namespace Melbelor.ULS.Tests.SamplePlugins
     /// <summary>
     /// Lets no keyboard event through.
     /// </summary>
-    public class NoKeyboardFilter : SampleEventPlugin, NUIPluPluginEvent
+    public class NoKeyboardFilter : SampleEventPlugin
     {
         public static readonly Guid ID = new Guid("0B0E4D7E-3C1F-4E55-9D0A-6A2A1C1B7F01");
         public override EventPluginType Type { get { return EventPluginType.Filter; } }
@@ -43,7 +43,7 @@ namespace Melbelor.ULS.Tests.SamplePlugins
     /// <summary>
     /// Raises a custom event after each mouse event.
     /// </summary>
-    public class AfterMouseBuilder : SampleEventPlugin, NUIPluPluginEvent
+    public class AfterMouseBuilder : SampleEventPlugin
     {
         public static readonly Guid ID = new Guid("0B0E4D7E-3C1F-4E55-9D0A-6A2A1C1B7F02");
         public override EventPluginType Type { get { return EventPluginType.Builder; } }

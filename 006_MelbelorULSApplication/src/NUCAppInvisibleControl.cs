@@ -371,6 +371,7 @@ namespace Melbelor.ULS.Application
                 if (result == DialogResult.No)
                 {
                     e.Cancel = true;
+                    return;
                 }
                 else
                 {
@@ -536,7 +537,7 @@ namespace Melbelor.ULS.Application
         {
             if (!Directory.Exists(Path.GetFullPath("Help")))
                 Directory.CreateDirectory(Path.GetFullPath("Help"));
-            string helpPath = Path.GetFullPath("GettingStartedGuide.pdf");
+            string helpPath = Path.GetFullPath(Path.Combine("Help", "GettingStartedGuide.pdf"));
             if (File.Exists(helpPath))
             {
                 Process.Start(helpPath);

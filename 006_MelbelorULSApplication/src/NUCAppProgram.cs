@@ -13,16 +13,16 @@ namespace Melbelor.ULS.Application
     static class NUCAppProgram
     {
         /// <summary>
-        /// A broadcast handle sends each command to every top-level window, so the running copy
+        /// A broadcast handle posts each command to every top-level window, so the running copy
         /// needs no window lookup.
         /// </summary>
         private const int HWND_BROADCAST = 0xffff;
 
         /// <summary>
-        /// SendMessage method hooked from User32.dll.
+        /// PostMessage method hooked from User32.dll.
         /// </summary>
         [DllImport("user32.dll", SetLastError = false)]
-        public static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
+        public static extern bool PostMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
 
         /// <summary>
         /// RegisterWindowMessage method hooked from User32.dll.
@@ -190,7 +190,7 @@ namespace Melbelor.ULS.Application
                             case "/E":
                                 {
                                     // Send the message to show the app.
-                                    SendMessage((IntPtr)HWND_BROADCAST, (int)WM_ULOGCMD_RUN, 0, 0);
+                                    PostMessage((IntPtr)HWND_BROADCAST, (int)WM_ULOGCMD_RUN, 0, 0);
 
                                     break;
                                 }
@@ -200,7 +200,7 @@ namespace Melbelor.ULS.Application
                             case "/R":
                                 {
                                     // Send the message to start recording.
-                                    SendMessage((IntPtr)HWND_BROADCAST, (int)WM_ULOGCMD_STARTREC, 0, 0);
+                                    PostMessage((IntPtr)HWND_BROADCAST, (int)WM_ULOGCMD_STARTREC, 0, 0);
 
                                     break;
                                 }
@@ -210,7 +210,7 @@ namespace Melbelor.ULS.Application
                             case "/S":
                                 {
                                     // Send the message to stop recording.
-                                    SendMessage((IntPtr)HWND_BROADCAST, (int)WM_ULOGCMD_STOPREC, 0, 0);
+                                    PostMessage((IntPtr)HWND_BROADCAST, (int)WM_ULOGCMD_STOPREC, 0, 0);
 
                                     break;
                                 }
@@ -220,7 +220,7 @@ namespace Melbelor.ULS.Application
                             case "/X":
                                 {
                                     // Send a the message to close the app
-                                    SendMessage((IntPtr)HWND_BROADCAST, (int)WM_ULOGCMD_EXIT, 0, 0);
+                                    PostMessage((IntPtr)HWND_BROADCAST, (int)WM_ULOGCMD_EXIT, 0, 0);
 
                                     break;
                                 }
@@ -241,7 +241,7 @@ namespace Melbelor.ULS.Application
                     {
                         // With no arguments, the running copy is asked to show itself rather than
                         // starting a second one.
-                        SendMessage((IntPtr)HWND_BROADCAST, (int)WM_ULOGCMD_RUN, 0, 0);
+                        PostMessage((IntPtr)HWND_BROADCAST, (int)WM_ULOGCMD_RUN, 0, 0);
                     }
                 }
             }

@@ -416,11 +416,10 @@ namespace Melbelor.ULS.EventData {
             // TimeStamp is stored exactly as DateTime.UtcNow, so its Kind is Utc, while the
             // TimeStampUtc setter stores a local value instead; readers must not assume one Kind
             // for this field.
-            this.__Date = this.TimeStamp.Date;
-            // Only the Time field is converted to local time here, so Date and Time can disagree
-            // when the local date differs from the UTC date, for example just after midnight UTC
-            // in a zone west of it.
-            this.__Time = this.TimeStamp.ToLocalTime();
+            // Date and Time both hold the local time, and going through their properties sets
+            // their specified flags, so a new event writes both elements.
+            this.Date = this.TimeStamp.ToLocalTime().Date;
+            this.Time = this.TimeStamp.ToLocalTime();
         }
 
         public void MakeSchemaCompliant()

@@ -5,7 +5,7 @@ using System.ComponentModel;
 namespace Melbelor.ULS.ConfigData
 {
     /// <summary>
-    /// An ArrayList with typed members; the plugin routing casts it back to ArrayList.
+    /// An ArrayList with typed members.
     /// </summary>
     [Serializable]
     [EditorBrowsable(EditorBrowsableState.Advanced)]

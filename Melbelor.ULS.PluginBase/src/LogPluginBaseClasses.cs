@@ -391,9 +391,7 @@ namespace Melbelor.ULS.PluginBase
                         {
                             // Requires a public parameterless constructor; a constructor failure
                             // aborts the remaining types in this file via the general catch.
-                            object o = Activator.CreateInstance(type);
-                            T x = (T)o;
-                            objects.Add(x);
+                            objects.Add((T)Activator.CreateInstance(type));
                             // The file is recorded once per plugin type found, so a file with two
                             // plugin classes appears twice.
                             m_vecFilesLoaded.Add(file);

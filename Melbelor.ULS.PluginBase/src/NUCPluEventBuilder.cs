@@ -50,7 +50,7 @@ namespace Melbelor.ULS.PluginBase
             }
             // A plugin is enabled only if its Guid matches a configuration entry that is active;
             // duplicate active entries initialize and subscribe it more than once.
-            foreach (Plugin loaded in (ArrayList)m_config.PluginCollection)
+            foreach (Plugin loaded in m_config.PluginCollection)
             {
                 if (loaded.ID.ToUpper() == plugin.UniqueID.ToString().ToUpper() && loaded.active == true)
                 {

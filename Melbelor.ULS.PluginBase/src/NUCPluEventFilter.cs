@@ -49,7 +49,7 @@ namespace Melbelor.ULS.PluginBase
             }
             // Matching is case-insensitive on the Guid string; duplicate active entries add the
             // same plugin twice.
-            foreach (Plugin loaded in (ArrayList)m_config.PluginCollection)
+            foreach (Plugin loaded in m_config.PluginCollection)
             {
                 if (loaded.ID.ToUpper() == plugin.UniqueID.ToString().ToUpper() && loaded.active == true)
                 {

@@ -45,7 +45,7 @@ namespace Melbelor.ULS.PluginBase
         private void LoadPluginImpl(NUIPluPluginOutput plugin)
         {
             // Output plugins need no subtype check; every active matching one is initialized.
-            foreach (Plugin loaded in (ArrayList)m_config.PluginCollection)
+            foreach (Plugin loaded in m_config.PluginCollection)
             {
                 if (loaded.ID.ToUpper() == plugin.UniqueID.ToString().ToUpper() && loaded.active == true)
                 {

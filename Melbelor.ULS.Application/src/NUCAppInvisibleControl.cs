@@ -313,8 +313,7 @@ namespace Melbelor.ULS.Application
             //need to invoke so other threads can to it.
             if (this.InvokeRequired)
             {
-                invokeClose Event = new invokeClose(this.Shutdown);
-                Invoke(Event);
+                Invoke(new invokeClose(this.Shutdown));
                 return;
             }
 
@@ -669,12 +668,12 @@ namespace Melbelor.ULS.Application
             if (!pluginPath.StartsWith(pluginDir + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
                 throw new ArgumentException("Plugin file name must refer to a file inside the plugin folder.", "FileName");
             Directory.CreateDirectory(pluginDir);
-            FileStream read = new FileStream(pluginPath, FileMode.Create);
-            BinaryWriter readWriter = new BinaryWriter(read);
-            readWriter.Write(pluginData);
-            readWriter.Flush();
-            readWriter.Close();
-            read.Close();
+            FileStream stream = new FileStream(pluginPath, FileMode.Create);
+            BinaryWriter writer = new BinaryWriter(stream);
+            writer.Write(pluginData);
+            writer.Flush();
+            writer.Close();
+            stream.Close();
         }
 
         #endregion
@@ -713,7 +712,7 @@ namespace Melbelor.ULS.Application
                         m_strOutputPath = path;
                     }
 
-                    //Force ODX plugin config. tail'
+                    //Force ODX plugin config.
                     plugin.ID = pluginItem.PluginInformation.ID.ToString().ToUpper();
                     plugin.isEventPlugin = false;
                     plugin.isOutputPlugin = true;

@@ -111,8 +111,8 @@ namespace Melbelor.ULS.Application
             bool createdNew;
 		    // The named mutex is held for the whole life of the first copy and is released when
 		    // the using block ends. A later launch sees createdNew false until then.
-		    Mutex mUNApp = new Mutex(true, "Melbelor.ULS", out createdNew);
-            using (mUNApp)
+		    Mutex appMutex = new Mutex(true, "Melbelor.ULS", out createdNew);
+            using (appMutex)
             {
                 // Only the first copy of the application shows the clock and expiry warnings
                 // before running. Later launches also see the warnings, but then only forward a

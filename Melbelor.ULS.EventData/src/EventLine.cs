@@ -418,8 +418,8 @@ namespace Melbelor.ULS.EventData {
             // for this field.
             // Date and Time both hold the local time, and going through their properties sets
             // their specified flags, so a new event writes both elements.
-            this.Date = this.TimeStamp.ToLocalTime().Date;
             this.Time = this.TimeStamp.ToLocalTime();
+            this.Date = this.Time.Date;
         }
 
         public void MakeSchemaCompliant()
